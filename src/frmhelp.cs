@@ -1,0 +1,218 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace bghelp
+{
+    public partial class frmhelp : Form
+    {
+        //定义
+        int index = 1;
+        /// <summary>
+        /// Matches panUp's designer location; page 1 moves panDown here so it covers both halves.
+        /// </summary>
+        Point panupinit = new Point(5, 30);
+        /// <summary>
+        /// Together with PanInitSize this is panDown's designer bounds, the right half, restored on
+        /// pages 2 to 8.
+        /// </summary>
+        Point pandowninit = new Point(497, 30);
+        Size PanInitSize = new Size(492, 600);
+        public frmhelp()
+        {
+            // Double buffering keeps the window from flickering when the full-window background is
+            // swapped on each page.
+            this.SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer | ControlStyles.OptimizedDoubleBuffer, true);
+            this.UpdateStyles();
+            InitializeComponent();
+            // index starts at 1, so this applies the page-1 layout through the default branch.
+            Setbg();
+        }
+        private void panel1_Click(object sender, EventArgs e)
+        { 
+            Close();
+        }
+
+        private void panel2_Click(object sender, EventArgs e)
+        {
+            // Pages run 1 to 8; forward on the last page closes the guide instead of advancing.
+            if (index == 8)
+            {
+                Close();
+            }
+            else
+            {
+                index++;
+                Setbg();
+            }
+        }
+
+        private void Setbg()
+        {
+
+
+            // Each page's layout stays until another page resets it, so every branch repositions
+            // both buttons and restores panUp and panDown.
+            switch (index)
+            {
+                case 2:
+                    this.BackgroundImage = Properties.Resources._02;
+                    // Only this branch re-shows pansyb. Page 1 can only move forward to page 2, so
+                    // later pages rely on passing through here.
+                    pansyb.Visible = true;
+                    pansyb.Enabled = true;
+                    Point pansybndBase = new Point(316,390);
+                    pansyb.Location = pansybndBase;
+
+                    Point panxybqdBase = new Point(546,390);
+                    panxyb.Location = panxybqdBase;
+                    panUp.Enabled = true;
+                    panUp.Visible = true;
+                    panDown.Location = pandowninit;
+                    panDown.Size = PanInitSize;
+                    break;
+                case 3:
+                    Point pansyb3=new Point(298,482);
+                    pansyb.Location = pansyb3;
+                    Point panxyb3 = new Point(527, 483);
+                    panxyb.Location = panxyb3;
+                    this.BackgroundImage = Properties.Resources._03;
+                    panUp.Enabled = true;
+                    panUp.Visible = true;
+                    panDown.Location = pandowninit;
+                    panDown.Size = PanInitSize;
+                    break;
+                case 4:
+
+                    Point pansyb4 =new Point(383,521);
+                    
+                    pansyb.Location = pansyb4;
+                    Point panxyb4 =new Point(613,521);
+                    panxyb.Location = panxyb4;
+                    this.BackgroundImage = Properties.Resources._04;
+                    panUp.Enabled = true;
+                    panUp.Visible = true;
+                    panDown.Location = pandowninit;
+                    panDown.Size = PanInitSize;
+                    break;
+                case 5:
+                    Point pansyb5 = new Point(315, 466);
+                    pansyb.Location = pansyb5;
+                    Point panxyb5 = new Point(545, 466);
+                    panxyb.Location = panxyb5;
+                    this.BackgroundImage = Properties.Resources._05;
+                    panUp.Enabled = true;
+                    panUp.Visible = true;
+                    panDown.Location = pandowninit;
+                    panDown.Size = PanInitSize;
+                    break;
+                case 6:
+                    Point pansyb6 = new Point(305, 427);
+                    pansyb.Location = pansyb6;
+                    Point panxyb6 = new Point(535, 427);
+                    panxyb.Location = panxyb6;
+                    this.BackgroundImage = Properties.Resources._06;
+                    panUp.Enabled = true;
+                    panUp.Visible = true;
+                    panDown.Location = pandowninit;
+                    panDown.Size = PanInitSize;
+                    break;
+                case 7:
+                    Point pansyb7 = new Point(636, 528);
+                    // Positions go by the control assigned: forward at 636,528 and back at
+                    // 406,528, as in the designer layout.
+                    panxyb.Location = pansyb7;
+                    Point panxyb7 = new Point(406,528);
+                    pansyb.Location = panxyb7;
+                    this.BackgroundImage = Properties.Resources._08;
+                    panUp.Enabled = true;
+                    panUp.Visible = true;
+                    panDown.Location = pandowninit;
+                    panDown.Size = PanInitSize;
+                    break;
+                case 8:
+                    Point pansyb8=new Point(315,455);
+                    pansyb.Location = pansyb8;
+                    Point panxyb8 = new Point(534,455);
+                    panxyb.Location = panxyb8;
+                    this.BackgroundImage = Properties.Resources._07;
+                    panUp.Enabled = true;
+                    panUp.Visible = true;
+                    panDown.Location = pandowninit;
+                    panDown.Size = PanInitSize;
+                    break;
+
+                // Page 1 has no back step, so the back controls are hidden and panDown covers both
+                // halves from 5,30. 984 is twice 492, and the height reaches past the 631-pixel
+                // client area.
+                default:
+                    this.BackgroundImage = Properties.Resources._01;
+                    Point QueDBase = new Point(584, 432);
+                    panxyb.Location = QueDBase;
+                    pansyb.Enabled = false;
+                    pansyb.Visible = false;
+                    panUp.Enabled = false;
+                    panUp.Visible = false;
+                    panDown.Location = panupinit;
+                    panDown.Size = new Size(984, 1200);
+                    break;
+            }
+
+        }
+
+        private void pansyb_Click(object sender, EventArgs e)
+        {
+            // On page 1 the notice is shown and the page stays the same.
+            if (index <= 1)
+            {
+                MessageBox.Show("这是第一张了！", "引导操作提示");
+                return;
+            }
+            if (index == 8)
+            {
+               // From page 8 this back area returns to page 1, while panUp steps to page 7.
+               index = 1;
+              Setbg();
+            }
+            else
+            {
+                index--;
+                Setbg();
+            }
+        }
+
+        private void panDown_Click(object sender, EventArgs e)
+        {
+            if (index == 8)
+            {
+                Close();
+            }
+            else
+            {
+                index++;
+                Setbg();
+            }
+        }
+
+        private void panUp_Click(object sender, EventArgs e)
+        {
+            if (index <= 1)
+            {
+                MessageBox.Show("这是第一张了！", "引导操作提示");
+                return;
+            }
+            if (index == 8)
+            {
+ 
+                    index = 7;
+                    Setbg();
+                
+            }
+            else
+            {
+                index--;
+                Setbg();
+            }
+        }
+    }
+}
