@@ -28,9 +28,9 @@ namespace bghelp.Tests
             return form.Controls["panxyb"].Location;
         }
 
-        static void GoTo(Form form, int page)
+        static void StepForward(Form form, int steps)
         {
-            for (int i = 1; i < page; i++) Click(form, "panxyb");
+            for (int i = 0; i < steps; i++) Click(form, "panxyb");
         }
 
         [Fact]
@@ -58,7 +58,7 @@ namespace bghelp.Tests
                 Assert.Equal(new Rectangle(497, 30, 492, 600), form.Controls["panDown"].Bounds);
                 Click(form, "panDown");
                 Assert.Equal(new Point(527, 483), Forward(form));
-                GoTo(form, 6);
+                StepForward(form, 5);
                 Assert.Equal(new Point(534, 455), Forward(form));
                 Assert.False(form.IsDisposed);
                 Click(form, "panxyb");
@@ -71,7 +71,7 @@ namespace bghelp.Tests
         {
             using (var form = Open())
             {
-                GoTo(form, 3);
+                StepForward(form, 2);
                 Click(form, "pansyb");
                 Assert.Equal(new Point(546, 390), Forward(form));
                 Click(form, "panUp");
@@ -97,7 +97,7 @@ namespace bghelp.Tests
         {
             using (var form = Open())
             {
-                GoTo(form, 8);
+                StepForward(form, 7);
                 Click(form, area);
                 Assert.Equal(new Point(x, y), Forward(form));
             }
