@@ -61,21 +61,16 @@ namespace bghelp
                     // later pages rely on passing through here.
                     pansyb.Visible = true;
                     pansyb.Enabled = true;
-                    Point pansybndBase = new Point(316,390);
-                    pansyb.Location = pansybndBase;
-
-                    Point panxybqdBase = new Point(546,390);
-                    panxyb.Location = panxybqdBase;
+                    pansyb.Location = new Point(316, 390);
+                    panxyb.Location = new Point(546, 390);
                     panUp.Enabled = true;
                     panUp.Visible = true;
                     panDown.Location = pandowninit;
                     panDown.Size = PanInitSize;
                     break;
                 case 3:
-                    Point pansyb3=new Point(298,482);
-                    pansyb.Location = pansyb3;
-                    Point panxyb3 = new Point(527, 483);
-                    panxyb.Location = panxyb3;
+                    pansyb.Location = new Point(298, 482);
+                    panxyb.Location = new Point(527, 483);
                     this.BackgroundImage = Properties.Resources._03;
                     panUp.Enabled = true;
                     panUp.Visible = true;
@@ -83,12 +78,8 @@ namespace bghelp
                     panDown.Size = PanInitSize;
                     break;
                 case 4:
-
-                    Point pansyb4 =new Point(383,521);
-                    
-                    pansyb.Location = pansyb4;
-                    Point panxyb4 =new Point(613,521);
-                    panxyb.Location = panxyb4;
+                    pansyb.Location = new Point(383, 521);
+                    panxyb.Location = new Point(613, 521);
                     this.BackgroundImage = Properties.Resources._04;
                     panUp.Enabled = true;
                     panUp.Visible = true;
@@ -96,10 +87,8 @@ namespace bghelp
                     panDown.Size = PanInitSize;
                     break;
                 case 5:
-                    Point pansyb5 = new Point(315, 466);
-                    pansyb.Location = pansyb5;
-                    Point panxyb5 = new Point(545, 466);
-                    panxyb.Location = panxyb5;
+                    pansyb.Location = new Point(315, 466);
+                    panxyb.Location = new Point(545, 466);
                     this.BackgroundImage = Properties.Resources._05;
                     panUp.Enabled = true;
                     panUp.Visible = true;
@@ -107,10 +96,8 @@ namespace bghelp
                     panDown.Size = PanInitSize;
                     break;
                 case 6:
-                    Point pansyb6 = new Point(305, 427);
-                    pansyb.Location = pansyb6;
-                    Point panxyb6 = new Point(535, 427);
-                    panxyb.Location = panxyb6;
+                    pansyb.Location = new Point(305, 427);
+                    panxyb.Location = new Point(535, 427);
                     this.BackgroundImage = Properties.Resources._06;
                     panUp.Enabled = true;
                     panUp.Visible = true;
@@ -118,12 +105,10 @@ namespace bghelp
                     panDown.Size = PanInitSize;
                     break;
                 case 7:
-                    Point pansyb7 = new Point(636, 528);
                     // Positions go by the control assigned: forward at 636,528 and back at
                     // 406,528, as in the designer layout.
-                    panxyb.Location = pansyb7;
-                    Point panxyb7 = new Point(406,528);
-                    pansyb.Location = panxyb7;
+                    panxyb.Location = new Point(636, 528);
+                    pansyb.Location = new Point(406, 528);
                     this.BackgroundImage = Properties.Resources._08;
                     panUp.Enabled = true;
                     panUp.Visible = true;
@@ -131,10 +116,8 @@ namespace bghelp
                     panDown.Size = PanInitSize;
                     break;
                 case 8:
-                    Point pansyb8=new Point(315,455);
-                    pansyb.Location = pansyb8;
-                    Point panxyb8 = new Point(534,455);
-                    panxyb.Location = panxyb8;
+                    pansyb.Location = new Point(315, 455);
+                    panxyb.Location = new Point(534, 455);
                     this.BackgroundImage = Properties.Resources._07;
                     panUp.Enabled = true;
                     panUp.Visible = true;
@@ -147,8 +130,7 @@ namespace bghelp
                 // client area.
                 default:
                     this.BackgroundImage = Properties.Resources._01;
-                    Point QueDBase = new Point(584, 432);
-                    panxyb.Location = QueDBase;
+                    panxyb.Location = new Point(584, 432);
                     pansyb.Enabled = false;
                     pansyb.Visible = false;
                     panUp.Enabled = false;
