@@ -29,7 +29,7 @@ namespace bghelp
             Setbg();
         }
         private void panel1_Click(object sender, EventArgs e)
-        { 
+        {
             Close();
         }
 
@@ -49,8 +49,6 @@ namespace bghelp
 
         private void Setbg()
         {
-
-
             // Each page's layout stays until another page resets it, so every branch repositions
             // both buttons and restores panUp and panDown.
             switch (index)
@@ -152,9 +150,9 @@ namespace bghelp
             }
             if (index == 8)
             {
-               // From page 8 this back area returns to page 1, while panUp steps to page 7.
-               index = 1;
-              Setbg();
+                // From page 8 this back area returns to page 1, while panUp steps to page 7.
+                index = 1;
+                Setbg();
             }
             else
             {
@@ -185,10 +183,8 @@ namespace bghelp
             }
             if (index == 8)
             {
- 
-                    index = 7;
-                    Setbg();
-                
+                index = 7;
+                Setbg();
             }
             else
             {
