@@ -103,8 +103,7 @@ namespace bghelp
                     panDown.Size = PanInitSize;
                     break;
                 case 7:
-                    // Positions go by the control assigned: forward at 636,528 and back at
-                    // 406,528, as in the designer layout.
+                    // Forward at 636,528 and back at 406,528, as in the designer layout.
                     panxyb.Location = new Point(636, 528);
                     pansyb.Location = new Point(406, 528);
                     this.BackgroundImage = Properties.Resources._08;
